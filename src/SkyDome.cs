@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class SkyDome : MonoBehaviour {
+
+	// Update is called once per frame
+	void Update () {
+	
+		// Reset every frame so the dome keeps world orientation even when a parent rotates.
+		transform.rotation = Quaternion.identity;
+	}
+}
