@@ -16,7 +16,7 @@ public class RankItemScrollCallBack : ScrollCellCallBack {
         }
         string[,] arr = rankDlg.getRankInfoData();
         // Cells are left unfilled when the table is missing or has fewer than five columns.
-        if (arr == null || arr.GetLength(0) <= idx || arr.GetLength(1) <= 4) {
+        if (arr == null || arr.GetLength(0) <= idx + 1 || arr.GetLength(1) <= 4) {
             return;
         }
         base.ScrollCellIndex (idx);
