@@ -28,7 +28,6 @@ public class RankItemScrollCallBack : ScrollCellCallBack {
         carNameTxt.text = arr[idx+1, 3];
         countryImg.sprite = XGlobal.instance.getCountryIconSprite(arr[idx+1, 4]);
         // Parsing and re-printing normalizes the rank, so "007" displays as "7".
-        int numVal = int.Parse (arr[idx+1, 0]);
-        rankNumTxt.text = numVal.ToString();
+        rankNumTxt.text = int.Parse (arr[idx+1, 0]).ToString();
     }
 }
